@@ -1,0 +1,7 @@
+namespace DALVIREN.Npc.Gateway.Simulator.Shared
+{
+    public class OutboundMessage : OutboundMessageResponse {
+
+        public string XmlPayload { get; set; }
+    }
+}
